@@ -1,0 +1,7 @@
+namespace Seldevel.APISDK.Services
+{
+    public interface ISalesOrderHeaderTo
+    {
+        string ToDomain { get; set; }
+    }
+}

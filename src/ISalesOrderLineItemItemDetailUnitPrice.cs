@@ -1,0 +1,7 @@
+namespace Seldevel.APISDK.Services
+{
+    public interface ISalesOrderLineItemItemDetailUnitPrice
+    {
+        double Money { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Seldevel.APISDK.Services
+{
+    public interface ISalesOrderPayment
+    {
+        SalesOrderPaymentPCard PCard { get; set; }
+    }
+}

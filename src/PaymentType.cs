@@ -1,0 +1,10 @@
+namespace Seldevel.APISDK.Enums
+{
+    public enum PaymentType
+    {
+        CreditCard,
+        PCard,
+        PurchaseOrder,
+        Check
+    }
+}
