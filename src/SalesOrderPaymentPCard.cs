@@ -23,7 +23,8 @@ namespace Seldevel.APISDK.Services
             if (card.Count() == 0)
                 return;
 
-            _number = card.Attributes("number").FirstOrDefault().Value;
+            // The number attribute is optional: without it Number stays null.
+            _number = (string)card.Attributes("number").FirstOrDefault();
             // Once a card is present, the name and expiration attributes are required. First
             // throws InvalidOperationException when either is missing, and attributes are taken
             // from the first card that has them.

@@ -64,6 +64,11 @@ namespace Seldevel.APISDK.Tests
             Assert.Equal("J Smith", card.PCard.Name);
             Assert.Equal(new DateTime(2027, 9, 30), card.PCard.Expiration);
 
+            var noNumber = new SalesOrderPayment(new[] { XElement.Parse(
+                "<Payment><PCard name='J Smith' expiration='2027-09-30'/></Payment>") });
+            Assert.Null(noNumber.PCard.Number);
+            Assert.Equal("J Smith", noNumber.PCard.Name);
+
             var none = new SalesOrderPayment(new[] { XElement.Parse("<Payment/>") });
             Assert.Null(none.PCard.Number);
             Assert.Null(none.PCard.Name);
