@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
 using Seldevel.APISDK.Common;
-using Seldevel.APISDK.Services;
 
 namespace Seldevel.APISDK.Services
 {

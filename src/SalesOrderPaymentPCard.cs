@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
 using Seldevel.APISDK.Common;
-using Seldevel.APISDK.Services;
 
 namespace Seldevel.APISDK.Services
 {
